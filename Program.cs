@@ -21,7 +21,7 @@ public static class Program
 		Console.WriteLine(mover.txtSpeed.text);
 		Console.WriteLine(mover.txtMargin.text);
 		MethodInfo update = typeof(LRMove1).GetMethod("Update", flags);
-		for (int i = 0; i < int.Parse(args[3]); i++)
+		for (int i = int.Parse(args[3]); i > 0; i--)
 		{
 			update.Invoke(mover, null);
 			Vector3 position = mover.transform.position;
